@@ -29,10 +29,9 @@ namespace KasbyarLauncher
 
 
             };
-            // OpenSubKey returns null if the key is absent, which would throw at the GetValue call
-            // below.
-            RegistryKey rkApp = Registry.CurrentUser.OpenSubKey
-                                  ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+            // CreateSubKey opens the key for writing, and creates it where it is absent.
+            RegistryKey rkApp = Registry.CurrentUser.CreateSubKey
+                                  ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
             // The Run value is toggled, not just set: a missing value is added and an existing one
             // is removed, so each launch flips run-at-login on or off.
             if (rkApp.GetValue("KasbyarLauncher") == null)
