@@ -40,17 +40,22 @@ namespace Tests
             process.WaitForExit();
         }
 
-        [Fact]
-        public void EachStartFlipsTheRunValue()
+        private static object RunValue()
         {
             using (RegistryKey run = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run"))
             {
-                bool wasSet = run.GetValue("KasbyarLauncher") != null;
-                new KasbyarContext();
-                Assert.Equal(wasSet ? null : Application.ExecutablePath, run.GetValue("KasbyarLauncher"));
-                new KasbyarContext();
-                Assert.Equal(wasSet, run.GetValue("KasbyarLauncher") != null);
+                return run.GetValue("KasbyarLauncher");
             }
+        }
+
+        [Fact]
+        public void EachStartLeavesTheRunValueSet()
+        {
+            object expected = RunValue() ?? Application.ExecutablePath;
+            new KasbyarContext();
+            Assert.Equal(expected, RunValue());
+            new KasbyarContext();
+            Assert.Equal(expected, RunValue());
         }
 
         [Fact]

@@ -32,17 +32,14 @@ namespace KasbyarLauncher
             // CreateSubKey opens the key for writing, and creates it where it is absent.
             RegistryKey rkApp = Registry.CurrentUser.CreateSubKey
                                   ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
-            // The Run value is toggled, not just set: a missing value is added and an existing one
-            // is removed, so each launch flips run-at-login on or off.
+            // The Run value is added where it is missing and kept where it exists, so run-at-login
+            // stays on, also when the launcher was started by it.
             if (rkApp.GetValue("KasbyarLauncher") == null)
             {
                 rkApp.SetValue("KasbyarLauncher",
                                Application.ExecutablePath.ToString());
             }
-            else
-            {
-                rkApp.DeleteValue("KasbyarLauncher");
-            }
+            rkApp.Close();
         }
 
         private void myContextMenu_Popup(object sender, EventArgs e)
