@@ -37,7 +37,7 @@ namespace KasbyarLauncher
             if (rkApp.GetValue("KasbyarLauncher") == null)
             {
                 rkApp.SetValue("KasbyarLauncher",
-                               Application.ExecutablePath.ToString());
+                               Application.ExecutablePath);
             }
             rkApp.Close();
         }
@@ -45,10 +45,9 @@ namespace KasbyarLauncher
         private void myContextMenu_Popup(object sender, EventArgs e)
         {
             ContextMenu menu = sender as ContextMenu;
-            MenuItem item1 = menu.MenuItems[0];
             // Checked each time the menu opens, so the start entry follows whether the application
             // is running at that moment.
-            item1.Enabled = IsRunProcess("Kasbyar") ? false : true;
+            menu.MenuItems[0].Enabled = !IsRunProcess("Kasbyar");
         }
         private void RunKasbyar(object sender, EventArgs e)
         {
